@@ -4,7 +4,8 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-public partial class IP_InpatientBillEdit : System.Web.UI.Page
+namespace ASP {
+public partial class ip_inpatientbilledit_aspx : global::IP_InpatientBillEdit
 {
     private void BuildLabBillBottomFooter(Control container)
     {
@@ -12,35 +13,35 @@ public partial class IP_InpatientBillEdit : System.Web.UI.Page
         // The footer row must keep the same column count and order as the item rows: a blank cell,
         // a label cell, seven amount cells, two check box cells and two image button cells.
         parser.AddParsedSubObject(new LiteralControl("\r\n                            <tr id=\"footer\">\r\n                                <td>\r\n                                </td>\r\n                                <td>\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterLabel());
+        parser.AddParsedSubObject(__BuildControl__control256());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterHiddenFirst());
+        parser.AddParsedSubObject(__BuildControl__control257());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterHiddenSecond());
+        parser.AddParsedSubObject(__BuildControl__control258());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    \r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterTextBox1());
+        parser.AddParsedSubObject(__BuildControl__control259());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"text-align: right;\">\r\n                                    \r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterTextBox2());
+        parser.AddParsedSubObject(__BuildControl__control260());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"text-align: right;\">\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterTextBox3());
+        parser.AddParsedSubObject(__BuildControl__control261());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"text-align: right;\">\r\n                                    \r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterTextBox4());
+        parser.AddParsedSubObject(__BuildControl__control262());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"text-align: right;\">\r\n                                    \r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterTextBox5());
+        parser.AddParsedSubObject(__BuildControl__control263());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"text-align: right;\">\r\n                                    \r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterTextBox6());
+        parser.AddParsedSubObject(__BuildControl__control264());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td style=\"text-align: right;\">\r\n                                    \r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterTextBox7());
+        parser.AddParsedSubObject(__BuildControl__control265());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterCheckBoxFirst());
+        parser.AddParsedSubObject(__BuildControl__control266());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterHiddenThird());
+        parser.AddParsedSubObject(__BuildControl__control267());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterCheckBoxSecond());
+        parser.AddParsedSubObject(__BuildControl__control268());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterImageButtonFirst());
+        parser.AddParsedSubObject(__BuildControl__control269());
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
-        parser.AddParsedSubObject(BuildLabFooterImageButtonSecond());
+        parser.AddParsedSubObject(__BuildControl__control270());
         // The footer closes the table opened by the header template, so the header and footer must
         // stay paired.
         parser.AddParsedSubObject(new LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                            </table>\r\n                        "));
@@ -54,7 +55,7 @@ public partial class IP_InpatientBillEdit : System.Web.UI.Page
         rptLabBillBottom = repeater;
         repeater.TemplateControl = this;
         repeater.HeaderTemplate = new CompiledTemplateBuilder(BuildLabBillBottomHeader);
-        repeater.ItemTemplate = new CompiledTemplateBuilder(BuildLabBillBottomItem);
+        repeater.ItemTemplate = new CompiledTemplateBuilder(__BuildControl__control228);
         repeater.FooterTemplate = new CompiledTemplateBuilder(BuildLabBillBottomFooter);
         // This ID must match the ControlID in the UpdatePanel4 trigger, or item commands will
         // cause a full postback.
@@ -82,7 +83,7 @@ public partial class IP_InpatientBillEdit : System.Web.UI.Page
     {
         IParserAccessor parser = container;
         parser.AddParsedSubObject(new LiteralControl("\r\n              <div id=\"divBillDiscount\" class=\"FuctionButtonStyle\" style=\"display:none\">\r\n                    <span class=\"FKey\">F11</span> 100% Discount\r\n                </div>\r\n                    "));
-        parser.AddParsedSubObject(BuildBillDiscountButton());
+        parser.AddParsedSubObject(__BuildControlbtnBillDiscount());
         parser.AddParsedSubObject(new LiteralControl("\r\n                <div class=\"Clear\">\r\n                </div>\r\n                "));
         parser.AddParsedSubObject(BuildProcedureBillDiv());
         // The bottom lab section starts hidden by both visibility and display and is expected to
@@ -283,4 +284,81 @@ public partial class IP_InpatientBillEdit : System.Web.UI.Page
         cells.DataBinding += BindRefundRowCells;
         return cells;
     }
+
+    public void BindRefundRowCells(object sender, EventArgs e)
+    {
+        DataBoundLiteralControl cells = (DataBoundLiteralControl)sender;
+        RepeaterItem item = (RepeaterItem)cells.BindingContainer;
+        // The tax cells follow the rule of the lab bill rows: exactly "N" hides them.
+        string taxStyle = hidTaxenabled.Value == "N" ? "Display:none" : "text-align: right;";
+        // One value per data slot, in the order of BuildRefundRowCells; the date is formatted as the
+        // lab bill rows format it.
+        string[] values =
+        {
+            string.Format("{0:dd/MM/yyyy hh:mm:ss tt}", DataBinder.Eval(item.DataItem, "[BMD_DATE]")),
+            ItemValue(item, "BMN_GROAMT"),
+            ItemValue(item, "BMN_DISAMT"),
+            ItemValue(item, "BMN_NETAMT"),
+            ItemValue(item, "RPN_TOTCOPAYMENT"),
+            taxStyle,
+            ItemValue(item, "TAXCH"),
+            taxStyle,
+            ItemValue(item, "TAXCR"),
+            ItemValue(item, "RPN_PTPAYABLE"),
+            ItemValue(item, "BMN_CREDIT"),
+            ItemValue(item, "OUC_DESC")
+        };
+        for (int index = 0; index < values.Length; index++)
+        {
+            cells.SetDataBoundString(index, values[index]);
+        }
+    }
+
+    private void BuildRefundItem(Control container)
+    {
+        IParserAccessor parser = container;
+        parser.AddParsedSubObject(BuildRefundRowStart());
+        parser.AddParsedSubObject(BuildRefundSerialHidden());
+        parser.AddParsedSubObject(BuildRefundNumberHidden());
+        parser.AddParsedSubObject(BuildRefundCnCodeHidden());
+        parser.AddParsedSubObject(BuildRefundOuCodeHidden());
+        parser.AddParsedSubObject(BuildRefundRowCells());
+    }
+
+    private void BuildRefundFooter(Control container)
+    {
+        ((IParserAccessor)container).AddParsedSubObject(new LiteralControl("\r\n                            </table>\r\n                        "));
+    }
+
+    private HtmlGenericControl BuildProcedureBillDiv()
+    {
+        HtmlGenericControl div = new HtmlGenericControl("div");
+        div.TemplateControl = this;
+        div.ID = "divProcedureBill";
+        IParserAccessor parser = div;
+        parser.AddParsedSubObject(new LiteralControl("\r\n                    "));
+        parser.AddParsedSubObject(__BuildControlrptLabBillTop());
+        parser.AddParsedSubObject(new LiteralControl("\r\n                "));
+        return div;
+    }
+
+    private HtmlInputHidden BuildLabBottomEditHidden()
+    {
+        HtmlInputHidden hidden = new HtmlInputHidden();
+        hfEditLabFlag = hidden;
+        hidden.TemplateControl = this;
+        ((IAttributeAccessor)hidden).SetAttribute("type", "hidden");
+        hidden.ID = "hfEditLabFlag";
+        // "1" while the footer holds an item taken by EditItem, "0" otherwise.
+        hidden.Value = "0";
+        return hidden;
+    }
+
+    private void BuildLabBillBottomHeader(Control container)
+    {
+        IParserAccessor parser = container;
+        // Thirteen columns, as the item and footer rows: the last two hold the edit and delete buttons.
+        parser.AddParsedSubObject(new LiteralControl("\r\n                            <table id=\"tblLabBtm\" width=\"100%\" class=\"CommonTable\" cellspacing=\"0\" cellpadding=\"0\">\r\n                                <thead>\r\n                                    <tr>\r\n                                        <th style=\"width: 3%; text-align: left;\">\r\n                                            Sl#\r\n                                        </th>\r\n                                        <th style=\"width: 20%; text-align: left;\">\r\n                                            Service\r\n                                        </th>\r\n                                        <th style=\"width: 5%; text-align: left;\">\r\n                                            Qty\r\n                                        </th>\r\n                                        <th style=\"width: 8%; text-align: right;\">\r\n                                            Rate\r\n                                        </th>\r\n                                        <th style=\"width: 3%; text-align: right;\">\r\n                                            Disc %\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Disc Amt\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Net Amt\r\n                                        </th>\r\n                                        <th style=\"width: 5%; text-align: right;\">\r\n                                            Co-Pay %\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Co-Pay\r\n                                        </th>\r\n                                        <th style=\"width: 2%;\">\r\n                                            Insured\r\n                                        </th>\r\n                                        <th style=\"width: 2%;\">\r\n                                            Package\r\n                                        </th>\r\n                                        <th style=\"width: 2%;\">\r\n                                        </th>\r\n                                        <th style=\"width: 2%;\">\r\n                                        </th>\r\n                                    </tr>\r\n                                </thead>\r\n                        "));
+    }
+}
 }
