@@ -32,7 +32,7 @@ $(SITE)/Img/%.png: src/Img/%.png
 
 obj/tests.dll: $(wildcard tests/*.cs)
 	mkdir -p obj
-	mcs -nologo -target:library -out:$@ -r:System.Web -r:$$(pkg-config --variable=Libraries nunit | tr ' ' '\n' | grep nunit.framework) $^
+	mcs -nologo -target:library -out:$@ -r:System.Web $$(pkg-config --libs nunit | tr ' ' '\n' | grep nunit.framework) $^
 
 run: all
 	mkdir -p $(RUN)
