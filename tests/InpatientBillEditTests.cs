@@ -109,28 +109,35 @@ public class InpatientBillEditTests
         StringAssert.DoesNotContain("Display:none", html);
     }
 
+    /// <summary>Writes TaxEnabled into the site's web.config and waits for the host to restart with it.</summary>
+    private static string SetTaxEnabled(string value)
+    {
+        string config = Path.Combine(Site, "web.config");
+        // Written aside and moved in whole, so that the host never reads a half-written file.
+        File.WriteAllText(config + ".new", Regex.Replace(File.ReadAllText(config), "key=\"TaxEnabled\" value=\"\\w*\"", "key=\"TaxEnabled\" value=\"" + value + "\""));
+        File.Replace(config + ".new", config, null);
+        for (DateTime until = DateTime.Now.AddSeconds(60); ; Thread.Sleep(1000))
+        {
+            Assert.Less(DateTime.Now, until, "the host did not take up the new setting");
+            try
+            {
+                // A request that reaches the host while it unloads the old application gets no answer.
+                string html = new PageClient { Timeout = 5000 }.Get();
+                if (html.Contains("id=\"hidTaxenabled\" type=\"hidden\" value=\"" + value + "\""))
+                    return html;
+            }
+            catch (WebException)
+            {
+            }
+        }
+    }
+
     [Test]
     public void TaxEnabledNHidesTheTaxColumnsOfEveryList()
     {
-        string config = Path.Combine(Site, "web.config");
-        string original = File.ReadAllText(config);
         try
         {
-            // Written aside and moved in whole, so that the host never reads a half-written file.
-            File.WriteAllText(config + ".new", original.Replace("key=\"TaxEnabled\" value=\"Y\"", "key=\"TaxEnabled\" value=\"N\""));
-            File.Replace(config + ".new", config, null);
-            string html = null;
-            for (DateTime until = DateTime.Now.AddSeconds(60); html == null || !html.Contains("id=\"hidTaxenabled\" type=\"hidden\" value=\"N\""); Thread.Sleep(1000))
-            {
-                Assert.Less(DateTime.Now, until, "the host did not take up the new setting");
-                try
-                {
-                    html = new PageClient().Get();
-                }
-                catch (WebException)
-                {
-                }
-            }
+            string html = SetTaxEnabled("N");
             // Header, item and footer tax cells: IP charges 2 + 3 x 2, pharmacy 2 + 2 x 2 + 2,
             // lab bills 2 + 2 x 2 + 2, refunds 2 + 2 x 2.
             Assert.AreEqual(30, Regex.Matches(html, "style='Display:none'").Count);
@@ -139,8 +146,7 @@ public class InpatientBillEditTests
         }
         finally
         {
-            File.WriteAllText(config + ".new", original);
-            File.Replace(config + ".new", config, null);
+            SetTaxEnabled("Y");
         }
     }
 

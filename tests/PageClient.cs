@@ -15,6 +15,7 @@ public class PageClient
 {
     public static readonly string Url = Environment.GetEnvironmentVariable("PAGE_URL") ?? "http://127.0.0.1:8090/IP/InpatientBillEdit.aspx";
 
+    public int Timeout = 60000;
     private readonly CookieContainer cookies = new CookieContainer();
     private readonly Dictionary<string, string> hiddenFields = new Dictionary<string, string>();
 
@@ -63,7 +64,7 @@ public class PageClient
     {
         HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
         request.CookieContainer = cookies;
-        request.Timeout = 60000;
+        request.Timeout = Timeout;
         if (body != null)
         {
             request.Method = "POST";
