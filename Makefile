@@ -45,9 +45,10 @@ stop:
 	-nginx -p $(RUN) -c $(RUN)/nginx.conf -s stop
 	-kill $$(cat $(RUN)/fastcgi.pid)
 
-test: all obj/tests.dll
-	$(MAKE) run
-	PAGE_URL=http://127.0.0.1:$(PORT)/IP/InpatientBillEdit.aspx SITE_DIR=$(CURDIR)/$(SITE) nunit-console -nologo obj/tests.dll; status=$$?; $(MAKE) stop; exit $$status
+# The tests reset the bill and change web.config: they get a site of their own, so that site/ keeps what Save wrote.
+test: obj/tests.dll
+	$(MAKE) all run SITE=obj/site
+	PAGE_URL=http://127.0.0.1:$(PORT)/IP/InpatientBillEdit.aspx SITE_DIR=$(CURDIR)/obj/site nunit-console -nologo obj/tests.dll; status=$$?; $(MAKE) stop; exit $$status
 
 clean:
 	rm -rf $(SITE) obj

@@ -10,7 +10,7 @@ using NUnit.Framework;
 [TestFixture]
 public class InpatientBillEditTests
 {
-    private static readonly string Site = Environment.GetEnvironmentVariable("SITE_DIR") ?? "site";
+    private static readonly string Site = Environment.GetEnvironmentVariable("SITE_DIR") ?? "obj/site";
     private static readonly string DataFile = Path.Combine(Site, "App_Data/InpatientBill.xml");
     private PageClient page;
 
@@ -33,7 +33,7 @@ public class InpatientBillEditTests
     [SetUp]
     public void FreshBill()
     {
-        File.Copy(Path.Combine(Site, "../src/App_Data/InpatientBill.xml"), DataFile, true);
+        File.Copy(Path.Combine(Site, "../../src/App_Data/InpatientBill.xml"), DataFile, true);
         page = new PageClient();
         page.Get();
     }
