@@ -4,34 +4,31 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control179() {
             System.Web.UI.WebControls.Label @__ctrl;
-              System.Web.UI.WebControls.Label __ctrl1;
             #line 436 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1 = new System.Web.UI.WebControls.Label();
+    @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
             
-            __ctrl = __ctrl1;
-            
             #line 436 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
 #line default
 #line hidden
     
     #line 436 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ApplyStyleSheetSkin(this.Page);
+    @__ctrl.ApplyStyleSheetSkin(this.Page);
                 #line default
                 #line hidden
                 
                 #line 436 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ID = "lblAmount";
+    @__ctrl.ID = "lblAmount";
     
 #line default
 #line hidden
     
 #line 441 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
+    ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
     
 #line default
 #line hidden
@@ -43,34 +40,31 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control180() {
             System.Web.UI.WebControls.Label @__ctrl;
-              System.Web.UI.WebControls.Label __ctrl1;
             #line 442 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1 = new System.Web.UI.WebControls.Label();
+    @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
             
-            __ctrl = __ctrl1;
-            
             #line 442 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
 #line default
 #line hidden
     
     #line 442 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ApplyStyleSheetSkin(this.Page);
+    @__ctrl.ApplyStyleSheetSkin(this.Page);
                 #line default
                 #line hidden
                 
                 #line 442 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ID = "lblCopay";
+    @__ctrl.ID = "lblCopay";
     
 #line default
 #line hidden
     
 #line 447 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
+    ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
     
 #line default
 #line hidden
@@ -82,20 +76,19 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.DataBoundLiteralControl __BuildControl__control181() {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
-              System.Web.UI.DataBoundLiteralControl __ctrl1;
           // Two static strings and one bound slot render interleaved as static 0, bound 0, static
           // 1. That yields "<td style='" + style + "'>", so the bound value must never contain a
           // single quote.
-          __ctrl = __ctrl1 = new System.Web.UI.DataBoundLiteralControl(2, 1);
+          @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
         #line 453 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
         
-        __ctrl1.TemplateControl = this;
+        @__ctrl.TemplateControl = this;
         
         #line default
         #line hidden
-            __ctrl1.SetStaticString(0, "\r\n                                </td>\r\n                                \r\n                                <td style=\'");
-            __ctrl1.SetStaticString(1, "\'>\r\n                                    ");
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBind__control181);
+            @__ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                \r\n                                <td style=\'");
+            @__ctrl.SetStaticString(1, "\'>\r\n                                    ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control181);
             return @__ctrl;
         }
         
@@ -105,40 +98,37 @@ namespace ASP {
             // Only an exact, case-sensitive "N" hides the column. CompareString with textCompare
             // false compares ordinally, so "n", " N" or an empty value leave it visible. IIf
             // evaluates both branch strings, which is harmless here because both are constants.
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(((object)(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "text-align: right;"))), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "text-align: right;"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control182() {
             System.Web.UI.WebControls.Label @__ctrl;
-              System.Web.UI.WebControls.Label __ctrl1;
             #line 454 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1 = new System.Web.UI.WebControls.Label();
+    @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
             
-            __ctrl = __ctrl1;
-            
             #line 454 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
 #line default
 #line hidden
     
     #line 454 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ApplyStyleSheetSkin(this.Page);
+    @__ctrl.ApplyStyleSheetSkin(this.Page);
                 #line default
                 #line hidden
                 
                 #line 454 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ID = "lblTaxcash";
+    @__ctrl.ID = "lblTaxcash";
     
 #line default
 #line hidden
     
 #line 455 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
+    ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
     
 #line default
 #line hidden
@@ -150,17 +140,16 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.DataBoundLiteralControl __BuildControl__control183() {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
-              System.Web.UI.DataBoundLiteralControl __ctrl1;
-          __ctrl = __ctrl1 = new System.Web.UI.DataBoundLiteralControl(2, 1);
+          @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
         #line 456 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
         
-        __ctrl1.TemplateControl = this;
+        @__ctrl.TemplateControl = this;
         
         #line default
         #line hidden
-            __ctrl1.SetStaticString(0, "\r\n                                </td>\r\n                                <td style=\'");
-            __ctrl1.SetStaticString(1, "\'>\r\n                                    ");
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBind__control183);
+            @__ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                <td style=\'");
+            @__ctrl.SetStaticString(1, "\'>\r\n                                    ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control183);
             return @__ctrl;
         }
         
@@ -169,40 +158,37 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem Container = ((System.Web.UI.WebControls.RepeaterItem)(@__ctrl.BindingContainer));
             // This uses the same rule as the first footer tax cell. Both tax cells must hide
             // together, or the footer columns shift against the header.
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(((object)(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "text-align: right;"))), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "text-align: right;"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control184() {
             System.Web.UI.WebControls.Label @__ctrl;
-              System.Web.UI.WebControls.Label __ctrl1;
             #line 457 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1 = new System.Web.UI.WebControls.Label();
+    @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
             
-            __ctrl = __ctrl1;
-            
             #line 457 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
 #line default
 #line hidden
     
     #line 457 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ApplyStyleSheetSkin(this.Page);
+    @__ctrl.ApplyStyleSheetSkin(this.Page);
                 #line default
                 #line hidden
                 
                 #line 457 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ID = "lblTaxcredit";
+    @__ctrl.ID = "lblTaxcredit";
     
 #line default
 #line hidden
     
 #line 458 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
+    ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
     
 #line default
 #line hidden
@@ -214,34 +200,31 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control185() {
             System.Web.UI.WebControls.Label @__ctrl;
-              System.Web.UI.WebControls.Label __ctrl1;
             #line 461 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1 = new System.Web.UI.WebControls.Label();
+    @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
             
-            __ctrl = __ctrl1;
-            
             #line 461 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
 #line default
 #line hidden
     
     #line 461 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ApplyStyleSheetSkin(this.Page);
+    @__ctrl.ApplyStyleSheetSkin(this.Page);
                 #line default
                 #line hidden
                 
                 #line 461 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ID = "lblPtpay";
+    @__ctrl.ID = "lblPtpay";
     
 #line default
 #line hidden
     
 #line 462 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
+    ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
     
 #line default
 #line hidden
@@ -253,34 +236,31 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control186() {
             System.Web.UI.WebControls.Label @__ctrl;
-              System.Web.UI.WebControls.Label __ctrl1;
             #line 463 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1 = new System.Web.UI.WebControls.Label();
+    @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
             
-            __ctrl = __ctrl1;
-            
             #line 463 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
 #line default
 #line hidden
     
     #line 463 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ApplyStyleSheetSkin(this.Page);
+    @__ctrl.ApplyStyleSheetSkin(this.Page);
                 #line default
                 #line hidden
                 
                 #line 463 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ID = "lblCredit";
+    @__ctrl.ID = "lblCredit";
     
 #line default
 #line hidden
     
 #line 464 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
+    ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
     
 #line default
 #line hidden
@@ -292,34 +272,31 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control187() {
             System.Web.UI.WebControls.Label @__ctrl;
-              System.Web.UI.WebControls.Label __ctrl1;
             #line 465 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1 = new System.Web.UI.WebControls.Label();
+    @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
             
-            __ctrl = __ctrl1;
-            
             #line 465 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
 #line default
 #line hidden
     
     #line 465 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ApplyStyleSheetSkin(this.Page);
+    @__ctrl.ApplyStyleSheetSkin(this.Page);
                 #line default
                 #line hidden
                 
                 #line 465 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    __ctrl1.ID = "lblRefund";
+    @__ctrl.ID = "lblRefund";
     
 #line default
 #line hidden
     
 #line 466 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
-    ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
+    ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 93%; font-size: 14px; font-weight: bold; text-align: right;");
     
 #line default
 #line hidden
@@ -471,30 +448,27 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]    
     private System.Web.UI.WebControls.Repeater __BuildControlrptpharm() {
         System.Web.UI.WebControls.Repeater @__ctrl;
-          System.Web.UI.WebControls.Repeater __ctrl1;
         #line 367 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.WebControls.Repeater();
+ @__ctrl = new System.Web.UI.WebControls.Repeater();
 
 #line default
 #line hidden
         
-        @__ctrl = __ctrl1;
-        
         #line 367 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
  // The page field is assigned so page code can reach the repeater, for example to bind it or find
  // footer labels.
- rptpharm = __ctrl1;
+ rptpharm = @__ctrl;
 
 #line default
 #line hidden
             // Each template is instantiated per binding. The header and each item get their own
             // copies, so controls inside are found per RepeaterItem.
-            __ctrl1.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control159));
-            __ctrl1.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control161));
+            @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control159));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control161));
             // Footer labels such as lblAmount exist only after binding creates the footer item.
             // Before that, a lookup inside the repeater finds nothing.
-            __ctrl1.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control175));
-            __ctrl1.ID = "rptpharm";
+            @__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control175));
+            @__ctrl.ID = "rptpharm";
             return @__ctrl;
     }
 
@@ -503,17 +477,17 @@ namespace ASP {
         System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
           // This div scrolls the repeater within 45% of its container height. The later "padding:
           // 0px" overrides the earlier padding-bottom.
-          System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1 = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+          @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
 
         #line 366 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
         
-        divrptpharm = __ctrl1;
+        divrptpharm = @__ctrl;
         
         #line default
         #line hidden
-            __ctrl1.TemplateControl = this;
-            __ctrl1.ID = "divrptpharm";
-            ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "overflow: auto; height: 45%; padding-bottom: 10px; padding: 0px; margin-top: 8px");
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "divrptpharm";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "overflow: auto; height: 45%; padding-bottom: 10px; padding: 0px; margin-top: 8px");
             #line 367 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
     System.Web.UI.WebControls.Repeater @__ctrl2;
     
@@ -524,7 +498,7 @@ namespace ASP {
 @__ctrl2 = this.__BuildControlrptpharm();
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl1));
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             
             #line 364 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
@@ -544,7 +518,6 @@ namespace ASP {
             
             #line default
             #line hidden
-            @__ctrl = __ctrl1;
             return @__ctrl;
     }
 
@@ -611,19 +584,18 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]    
     private System.Web.UI.AsyncPostBackTrigger __BuildControl__control189() {
         System.Web.UI.AsyncPostBackTrigger @__ctrl;
-          System.Web.UI.AsyncPostBackTrigger __ctrl1 = new System.Web.UI.AsyncPostBackTrigger();
+          @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
 
         #line 355 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
         
         // The trigger finds its control by ID. Renaming btnPharmDiscount without updating this
         // string makes UpdatePanel throw when it resolves its triggers.
-        __ctrl1.ControlID = "btnPharmDiscount";
+        @__ctrl.ControlID = "btnPharmDiscount";
         #line default
         #line hidden
             // Only the button's ServerClick event posts asynchronously. Other postbacks from the
             // button are not bound to this panel.
-            __ctrl1.EventName = "ServerClick";
-            @__ctrl = __ctrl1;
+            @__ctrl.EventName = "ServerClick";
             return @__ctrl;
     }
 
@@ -638,76 +610,71 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]    
     private System.Web.UI.UpdatePanel __BuildControlUpdatePanel3() {
         System.Web.UI.UpdatePanel @__ctrl;
-          System.Web.UI.UpdatePanel __ctrl1 = new System.Web.UI.UpdatePanel();
+          @__ctrl = new System.Web.UI.UpdatePanel();
 
         #line 353 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
         
-        UpdatePanel3 = __ctrl1;
+        UpdatePanel3 = @__ctrl;
         
         #line default
         #line hidden
             // The template holds the discount button and the repeater. Both are rebuilt with each
             // partial refresh of this panel.
-            __ctrl1.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control158));
-            __ctrl1.ID = "UpdatePanel3";
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control158));
+            @__ctrl.ID = "UpdatePanel3";
             // Triggers are added after the content template is set. The trigger refers to a button
             // inside that template, by ID.
-            this.__BuildControl__control188(__ctrl1.Triggers);
-            @__ctrl = __ctrl1;
+            this.__BuildControl__control188(@__ctrl.Triggers);
             return @__ctrl;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]    
     private System.Web.UI.HtmlControls.HtmlInputButton __BuildControlbtnBillDiscount() {
         System.Web.UI.HtmlControls.HtmlInputButton @__ctrl;
-          System.Web.UI.HtmlControls.HtmlInputButton __ctrl1;
         #line 225 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputButton();
-
-#line default
-#line hidden
-        
-        @__ctrl = __ctrl1;
-        
-        #line 225 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- btnBillDiscount = __ctrl1;
+ @__ctrl = new System.Web.UI.HtmlControls.HtmlInputButton();
 
 #line default
 #line hidden
         
         #line 225 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.TemplateControl = this;
+ btnBillDiscount = @__ctrl;
 
 #line default
 #line hidden
         
         #line 225 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "button");
+ @__ctrl.TemplateControl = this;
 
 #line default
 #line hidden
-            __ctrl1.ID = "btnBillDiscount";
-            ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("style", "display: none");
+        
+        #line 225 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
+ ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
+
+#line default
+#line hidden
+            @__ctrl.ID = "btnBillDiscount";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none");
             return @__ctrl;
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.DataBoundLiteralControl __BuildControl__control192() {
         System.Web.UI.DataBoundLiteralControl @__ctrl;
-          System.Web.UI.DataBoundLiteralControl __ctrl1;
       // Three static strings and two bound slots interleave as s0 b0 s1 b1 s2. The bound values
       // land inside the two tax <th style='...'> attributes.
-      __ctrl = __ctrl1 = new System.Web.UI.DataBoundLiteralControl(3, 2);
+      @__ctrl = new System.Web.UI.DataBoundLiteralControl(3, 2);
     #line 111 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
     
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
     #line default
     #line hidden
-            __ctrl1.SetStaticString(0, "\r\n                            <table id=\"tblLabTop\" width=\"100%\" class=\"CommonTable\" cellspacing=\"0\" cellpadding=\"0\">\r\n                                <thead>\r\n                                    <tr>\r\n                                        <th style=\"width: 5%; text-align: left;\">\r\n                                            Sl#\r\n                                        </th>\r\n                                        <th style=\"width: 5%; text-align: left;\">\r\n                                            Bill#\r\n                                        </th>\r\n                                        <th style=\"width: 15%; text-align: left\">\r\n                                            Bill Date\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Gross Amt\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Discount\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Net Amt\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Co-Payment\r\n                                        </th>\r\n                                        <th style=\'");
-            __ctrl1.SetStaticString(1, "\'>\r\n                                            Tax-Cash\r\n                                        </th>\r\n                                        <th style=\'");
-            __ctrl1.SetStaticString(2, "\'>\r\n                                            Tax-Credit\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Patient Pay\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Credit Amt\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Refund\r\n                                        </th>\r\n                                        <th style=\"width: 15%; text-align: left; padding-left: 5px;\">\r\n                                            Billing Outlet\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: left;\">\r\n                                        </th>\r\n                                        <th></th>\r\n                                    </tr>\r\n                                </thead>\r\n                        ");
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBind__control192);
+            @__ctrl.SetStaticString(0, "\r\n                            <table id=\"tblLabTop\" width=\"100%\" class=\"CommonTable\" cellspacing=\"0\" cellpadding=\"0\">\r\n                                <thead>\r\n                                    <tr>\r\n                                        <th style=\"width: 5%; text-align: left;\">\r\n                                            Sl#\r\n                                        </th>\r\n                                        <th style=\"width: 5%; text-align: left;\">\r\n                                            Bill#\r\n                                        </th>\r\n                                        <th style=\"width: 15%; text-align: left\">\r\n                                            Bill Date\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Gross Amt\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Discount\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Net Amt\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Co-Payment\r\n                                        </th>\r\n                                        <th style=\'");
+            @__ctrl.SetStaticString(1, "\'>\r\n                                            Tax-Cash\r\n                                        </th>\r\n                                        <th style=\'");
+            @__ctrl.SetStaticString(2, "\'>\r\n                                            Tax-Credit\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Patient Pay\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Credit Amt\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: right;\">\r\n                                            Refund\r\n                                        </th>\r\n                                        <th style=\"width: 15%; text-align: left; padding-left: 5px;\">\r\n                                            Billing Outlet\r\n                                        </th>\r\n                                        <th style=\"width: 10%; text-align: left;\">\r\n                                        </th>\r\n                                        <th></th>\r\n                                    </tr>\r\n                                </thead>\r\n                        ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control192);
             return @__ctrl;
     }
     
@@ -717,10 +684,10 @@ namespace ASP {
         // This hides or shows the Tax-Cash header cell. The rule must match the item and footer
         // tax cells, or the columns misalign. Here the visible style also carries "width: 10%",
         // while the footer cells carry only the alignment.
-        @__ctrl.SetDataBoundString(0, System.Convert.ToString(((object)(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "width: 10%; text-align: right;"))), System.Globalization.CultureInfo.CurrentCulture));
+        @__ctrl.SetDataBoundString(0, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "width: 10%; text-align: right;"), System.Globalization.CultureInfo.CurrentCulture));
         // This is the Tax-Credit header cell. It uses the same condition and styles as the
         // Tax-Cash header above.
-        @__ctrl.SetDataBoundString(1, System.Convert.ToString(((object)(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "width: 10%; text-align: right;"))), System.Globalization.CultureInfo.CurrentCulture));
+        @__ctrl.SetDataBoundString(1, System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.hidTaxenabled.@Value, "N", false) == 0), "Display:none", "width: 10%; text-align: right;"), System.Globalization.CultureInfo.CurrentCulture));
     }
     
     /// <summary>
@@ -738,22 +705,21 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.DataBoundLiteralControl __BuildControl__control194() {
         System.Web.UI.DataBoundLiteralControl @__ctrl;
-          System.Web.UI.DataBoundLiteralControl __ctrl1;
       // The layout is s0 b0 s1 b1 s2. The first bound value ends the focus input's id, and the
       // second is the visible Sl# text.
-      __ctrl = __ctrl1 = new System.Web.UI.DataBoundLiteralControl(3, 2);
+      @__ctrl = new System.Web.UI.DataBoundLiteralControl(3, 2);
     #line 141 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
     
-    __ctrl1.TemplateControl = this;
+    @__ctrl.TemplateControl = this;
     
     #line default
     #line hidden
             // A 1px input with its text pushed offscreen gives each row a focus target. It still
             // takes keyboard focus, and its id is completed by the row number.
-            __ctrl1.SetStaticString(0, "\r\n                            <body>\r\n                                <tr class=\'ClsLabPageRow\'>\r\n                                    <td style=\"text-align: left;\">\r\n                                    <input type=\"text\" class=\"OrangeviewLab\" style=\"cursor: pointer; width: 1px; border: 0px none; text-indent: -9999em;\" id=\'txtForFocusLab_");
-            __ctrl1.SetStaticString(1, "\' />\r\n                                        ");
-            __ctrl1.SetStaticString(2, "\r\n                                    </td>\r\n                                    <td style=\"text-align: left;\">\r\n                                        ");
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBind__control194);
+            @__ctrl.SetStaticString(0, "\r\n                            <body>\r\n                                <tr class=\'ClsLabPageRow\'>\r\n                                    <td style=\"text-align: left;\">\r\n                                    <input type=\"text\" class=\"OrangeviewLab\" style=\"cursor: pointer; width: 1px; border: 0px none; text-indent: -9999em;\" id=\'txtForFocusLab_");
+            @__ctrl.SetStaticString(1, "\' />\r\n                                        ");
+            @__ctrl.SetStaticString(2, "\r\n                                    </td>\r\n                                    <td style=\"text-align: left;\">\r\n                                        ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control194);
             return @__ctrl;
     }
     
@@ -771,30 +737,27 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]    
     private System.Web.UI.WebControls.Label __BuildControl__control195() {
         System.Web.UI.WebControls.Label @__ctrl;
-          System.Web.UI.WebControls.Label __ctrl1;
         #line 164 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.WebControls.Label();
+ @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
         
-        @__ctrl = __ctrl1;
-
         #line 164 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.TemplateControl = this;
+ @__ctrl.TemplateControl = this;
 
 #line default
 #line hidden
 
 #line 164 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.ApplyStyleSheetSkin(this.Page);
+ @__ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
-            __ctrl1.ID = "lbBmNo";
+            @__ctrl.ID = "lbBmNo";
             // Binding happens per row. The label's text is empty until DataBind runs on the
             // repeater.
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control195);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control195);
             return @__ctrl;
     }
 
@@ -804,8 +767,8 @@ namespace ASP {
         #line 164 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
  // This is late-bound. The data item must expose a "BM_NO" column or indexer, or binding throws. A
  // DBNull value becomes an empty label.
- @__ctrl.Text = System.Convert.ToString(((object)(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                                                "BM_NO"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                                                "BM_NO"}, null), System.Globalization.CultureInfo.CurrentCulture);
         #line default
         #line hidden
     }
@@ -813,23 +776,22 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control196() {
         System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
-          System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+          @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
 
         #line 166 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
 
-        __ctrl1.TemplateControl = this;
+        @__ctrl.TemplateControl = this;
 
         #line default
         #line hidden
 
 #line 165 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+ ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
 
 #line default
 #line hidden
-            __ctrl1.ID = "hdLabBmcSlno";
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control196);
-            @__ctrl = __ctrl1;
+            @__ctrl.ID = "hdLabBmcSlno";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control196);
             return @__ctrl;
     }
 
@@ -839,8 +801,8 @@ namespace ASP {
         #line 166 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
  // This hidden field carries BMC_SLNO back on postback. A missing column throws when the row
  // binds.
- @__ctrl.Value = System.Convert.ToString(((object)(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                                                "BMC_SLNO"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                                                "BMC_SLNO"}, null), System.Globalization.CultureInfo.CurrentCulture);
         #line default
         #line hidden
     }
@@ -848,22 +810,21 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control197() {
         System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
-          System.Web.UI.HtmlControls.HtmlInputHidden __ctrl1 = new System.Web.UI.HtmlControls.HtmlInputHidden();
+          @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
         #line 156 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
 
-        __ctrl1.TemplateControl = this;
+        @__ctrl.TemplateControl = this;
 
         #line default
         #line hidden
 
         #line 155 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("type", "hidden");
+ ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
 
 #line default
 #line hidden
-            __ctrl1.ID = "hdLabBillNo";
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control197);
-            @__ctrl = __ctrl1;
+            @__ctrl.ID = "hdLabBillNo";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control197);
             return @__ctrl;
     }
 
@@ -873,8 +834,8 @@ namespace ASP {
         #line 156 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
  // This stores the same BM_NO that the row label shows. The posted value is read from this field,
  // not from the label.
- @__ctrl.Value = System.Convert.ToString(((object)(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                                                "BM_NO"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                                                "BM_NO"}, null), System.Globalization.CultureInfo.CurrentCulture);
         #line default
         #line hidden
     }
@@ -882,28 +843,25 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.WebControls.Label __BuildControl__control198() {
         System.Web.UI.WebControls.Label @__ctrl;
-          System.Web.UI.WebControls.Label __ctrl1;
         #line 158 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.WebControls.Label();
+ @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
         
-        @__ctrl = __ctrl1;
-
         #line 158 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.TemplateControl = this;
+ @__ctrl.TemplateControl = this;
 
 #line default
 #line hidden
 
 #line 158 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.ApplyStyleSheetSkin(this.Page);
+ @__ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
-            __ctrl1.ID = "lbBmdDate";
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control198);
+            @__ctrl.ID = "lbBmdDate";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control198);
             return @__ctrl;
     }
 
@@ -914,8 +872,8 @@ namespace ASP {
  // This uses a 12-hour clock with an AM/PM designator in the current culture. For example, 14:05
  // on 3 March 2024 shows as "03/03/2024 02:05:00 PM". A DBNull or string value is not reformatted.
  // DBNull yields an empty string.
- @__ctrl.Text = System.Convert.ToString(string.Format("{0:dd/MM/yyyy hh:mm:ss tt}", ((object)(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                                                "BMD_DATE"}, null)))), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Text = System.Convert.ToString(string.Format("{0:dd/MM/yyyy hh:mm:ss tt}", Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                                                "BMD_DATE"}, null)), System.Globalization.CultureInfo.CurrentCulture);
         #line default
         #line hidden
     }
@@ -923,37 +881,34 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.WebControls.Label __BuildControl__control199() {
         System.Web.UI.WebControls.Label @__ctrl;
-          System.Web.UI.WebControls.Label __ctrl1;
         #line 160 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.WebControls.Label();
+ @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
         
-        @__ctrl = __ctrl1;
-
         #line 160 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.TemplateControl = this;
+ @__ctrl.TemplateControl = this;
 
 #line default
 #line hidden
 
 #line 160 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.ApplyStyleSheetSkin(this.Page);
+ @__ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
-            __ctrl1.ID = "lbGroAmnt";
+            @__ctrl.ID = "lbGroAmnt";
 
         #line 160 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("class", "Amnt");
+ ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "Amnt");
 
 #line default
 #line hidden
             // The WebControl CssClass is set apart from the raw "class" attribute set earlier.
             // Both are passed to rendering.
-            __ctrl1.CssClass = "lblDecimal";
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control199);
+            @__ctrl.CssClass = "lblDecimal";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control199);
             return @__ctrl;
     }
 
@@ -963,8 +918,8 @@ namespace ASP {
         #line 160 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
  // The value is shown as the data source's own string, with no number format applied. Decimal
  // places depend on the source value and the current culture.
- @__ctrl.Text = System.Convert.ToString(((object)(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                                                "BMN_GROAMT"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                                                "BMN_GROAMT"}, null), System.Globalization.CultureInfo.CurrentCulture);
         #line default
         #line hidden
     }
@@ -972,35 +927,32 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.WebControls.Label __BuildControl__control200() {
         System.Web.UI.WebControls.Label @__ctrl;
-          System.Web.UI.WebControls.Label __ctrl1;
         #line 161 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.WebControls.Label();
+ @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
         
-        @__ctrl = __ctrl1;
-
         #line 161 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.TemplateControl = this;
+ @__ctrl.TemplateControl = this;
 
 #line default
 #line hidden
 
 #line 161 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.ApplyStyleSheetSkin(this.Page);
+ @__ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
-            __ctrl1.ID = "lbDisAmnt";
+            @__ctrl.ID = "lbDisAmnt";
 
         #line 161 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("class", "Amnt");
+ ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "Amnt");
 
 #line default
 #line hidden
-            __ctrl1.CssClass = "lblDecimal";
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control200);
+            @__ctrl.CssClass = "lblDecimal";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control200);
             return @__ctrl;
     }
 
@@ -1010,8 +962,8 @@ namespace ASP {
         #line 161 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
  // This uses the same late-bound rule as the gross amount. A missing "BMN_DISAMT" throws during
  // binding.
- @__ctrl.Text = System.Convert.ToString(((object)(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                                                "BMN_DISAMT"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                                                "BMN_DISAMT"}, null), System.Globalization.CultureInfo.CurrentCulture);
         #line default
         #line hidden
     }
@@ -1019,35 +971,32 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.WebControls.Label __BuildControl__control201() {
         System.Web.UI.WebControls.Label @__ctrl;
-          System.Web.UI.WebControls.Label __ctrl1;
         #line 162 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.WebControls.Label();
+ @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
         
-        @__ctrl = __ctrl1;
-
         #line 162 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.TemplateControl = this;
+ @__ctrl.TemplateControl = this;
 
 #line default
 #line hidden
 
 #line 162 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.ApplyStyleSheetSkin(this.Page);
+ @__ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
-            __ctrl1.ID = "lbNetAmnt";
+            @__ctrl.ID = "lbNetAmnt";
 
         #line 162 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("class", "Amnt");
+ ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "Amnt");
 
 #line default
 #line hidden
-            __ctrl1.CssClass = "lblDecimal";
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control201);
+            @__ctrl.CssClass = "lblDecimal";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control201);
             return @__ctrl;
     }
 
@@ -1056,8 +1005,8 @@ namespace ASP {
         System.Web.UI.WebControls.RepeaterItem Container = ((System.Web.UI.WebControls.RepeaterItem)(@__ctrl.BindingContainer));
         #line 162 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
  // This uses the same late-bound rule. A missing "BMN_NETAMT" throws during binding.
- @__ctrl.Text = System.Convert.ToString(((object)(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                                                "BMN_NETAMT"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                                                "BMN_NETAMT"}, null), System.Globalization.CultureInfo.CurrentCulture);
         #line default
         #line hidden
     }
@@ -1065,35 +1014,32 @@ namespace ASP {
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.WebControls.Label __BuildControl__control202() {
         System.Web.UI.WebControls.Label @__ctrl;
-          System.Web.UI.WebControls.Label __ctrl1;
         #line 163 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1 = new System.Web.UI.WebControls.Label();
+ @__ctrl = new System.Web.UI.WebControls.Label();
 
 #line default
 #line hidden
         
-        @__ctrl = __ctrl1;
-
         #line 163 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.TemplateControl = this;
+ @__ctrl.TemplateControl = this;
 
 #line default
 #line hidden
 
 #line 163 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- __ctrl1.ApplyStyleSheetSkin(this.Page);
+ @__ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
-            __ctrl1.ID = "lbTotCopayment";
+            @__ctrl.ID = "lbTotCopayment";
 
         #line 163 "D:\\axispro_sdl\\CAS\\IP\\InpatientBillEdit.aspx"
- ((System.Web.UI.IAttributeAccessor)(__ctrl1)).SetAttribute("class", "Amnt");
+ ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "Amnt");
 
 #line default
 #line hidden
-            __ctrl1.CssClass = "lblDecimal";
-            __ctrl1.DataBinding += new System.EventHandler(this.__DataBinding__control202);
+            @__ctrl.CssClass = "lblDecimal";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control202);
             return @__ctrl;
     }
     }
