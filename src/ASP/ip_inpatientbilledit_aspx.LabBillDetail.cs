@@ -64,7 +64,7 @@ namespace ASP {
                 // columns are upper case. A lookup by column name on a DataRowView ignores case,
                 // but another kind of data item may not.
                 target.Text = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
-                            "bmn_disamt"}, null), System.Globalization.CultureInfo.CurrentCulture);
+                            "BMN_DISAMT"}, null), System.Globalization.CultureInfo.CurrentCulture);
 
         }
         
